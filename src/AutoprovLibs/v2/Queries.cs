@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using AutoprovLibs.v2.Structures;
 using AutoprovLibs.v2.Structures.DB;
-using AutoprovLibs.v2.Structures.DTOs;
 using AutoprovLibs.v2.External;
 
 namespace AutoprovLibs.v2

@@ -1,0 +1,7 @@
+namespace AutoprovLibs.v2
+{
+	public class AutoprovConsts
+	{
+		public enum dbTables { ninja_schemes }
+	}
+}
