@@ -29,8 +29,11 @@ namespace AutoprovLibs.v2.External
 				if (row == null) return default;
 				var obj = new T();
 				foreach (DataColumn c in row.Table.Columns)
-					if (!row.IsNull(c) && typeof(T).GetProperty(c.ColumnName) is { } p)
+					if (!row.IsNull(c))
+					{
+						var p = typeof(T).GetProperty(c.ColumnName);
 						p.SetValue(obj, Convert.ChangeType(row[c], p.PropertyType));
+					}
 				return obj;
 			}
 		}
