@@ -1,7 +1,4 @@
-using System;
 using System.Data;
-using AutoprovLibs.v2.Structures;
-using AutoprovLibs.v2.Structures.DB;
 using AutoprovLibs.v2.External;
 
 namespace AutoprovLibs.v2
