@@ -10,7 +10,7 @@ namespace AutoprovLibs.v2.External
 		{
 			public static string ConnectionString = "Data Source=autoprov.db";
 
-			public static DataRow SELECT_ROW_FROM_TABLE(string table, string predicate, bool flag)
+			public static DataRow SELECT_ROW_FROM_TABLE(string table, string predicate, bool nullIfEmpty)
 			{
 				using var con = new SqliteConnection(ConnectionString);
 				con.Open();
@@ -18,7 +18,7 @@ namespace AutoprovLibs.v2.External
 				cmd.CommandText = "SELECT * FROM " + table + " WHERE " + predicate;
 				var dt = new DataTable();
 				dt.Load(cmd.ExecuteReader());
-				return flag && dt.Rows.Count == 0 ? null : dt.Rows[0];
+				return nullIfEmpty && dt.Rows.Count == 0 ? null : dt.Rows[0];
 			}
 		}
 
