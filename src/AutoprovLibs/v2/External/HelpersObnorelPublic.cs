@@ -29,11 +29,10 @@ namespace AutoprovLibs.v2.External
 				if (row == null) return default;
 				var obj = new T();
 				foreach (DataColumn c in row.Table.Columns)
-					if (!row.IsNull(c))
-					{
-						var p = typeof(T).GetProperty(c.ColumnName);
-						p.SetValue(obj, Convert.ChangeType(row[c], p.PropertyType));
-					}
+				{
+					var p = typeof(T).GetProperty(c.ColumnName);
+					p.SetValue(obj, Convert.ChangeType(row[c], p.PropertyType));
+				}
 				return obj;
 			}
 		}
